@@ -17,11 +17,7 @@ namespace importExportpms.Models
         /// </summary>
         private ENVELOPEBODYIMPORTDATAREQUESTDATATALLYMESSAGEVOUCHERLEDGERENTRIESLISTOLDAUDITENTRYIDSLIST oLDAUDITENTRYIDSLISTField;
         
-        /// <summary>
-        /// Typed as uint, so a ledger name that is not a whole non-negative number fails
-        /// deserialization of the whole document, not just this entry.
-        /// </summary>
-        private uint lEDGERNAMEField;
+        private string lEDGERNAMEField;
         
         private string gSTCLASSField;
         
@@ -130,7 +126,7 @@ namespace importExportpms.Models
             }
         }
         
-        public uint LEDGERNAME {
+        public string LEDGERNAME {
             get {
                 return this.lEDGERNAMEField;
             }

@@ -87,7 +87,7 @@ namespace importExportpms.Models
         public async Task<string> GetToken()
         {
             string accessToken = "";
-            string tokenUrl = "https://auth-uat.example:443/oauth2/token";
+            string tokenUrl = Properties.Settings.Default.TokenUrl;
             string basicAuth = "YOUR_BASIC_AUTH_CREDENTIALS";
             string xsrfToken = "YOUR_XSRF_TOKEN";
             HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Post, tokenUrl)
@@ -131,7 +131,7 @@ namespace importExportpms.Models
             try
             {
                 accessToken = await GetToken();
-                string apiUrl = "https://middleware-uat.example";
+                string apiUrl = Properties.Settings.Default.ApiUrl;
                 string url = "";
                 // Stops before any upload when no token came back; the URL is still empty at this
                 // point, so the log shows none.
