@@ -44,6 +44,7 @@ namespace importExportpms.Tests
         public void Dispose()
         {
             server.Stop();
+            Directory.Delete(folder, true);
         }
 
         static int FreePort()
