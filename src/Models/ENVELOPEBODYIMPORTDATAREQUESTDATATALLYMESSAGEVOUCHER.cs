@@ -327,21 +327,21 @@ namespace importExportpms.Models
         private string rESETIRNQRCODEField;
 
         /// <summary>
-        /// ALTERID is a byte, so only 0 to 255 can be held. When XmlSerializer reads the XML, a
-        /// larger value, a negative value or an empty element makes it throw instead of clamping.
+        /// ALTERID is a uint, so 0 to 4294967295 can be held. When XmlSerializer reads the XML, a
+        /// negative value or an empty element makes it throw instead of clamping.
         /// Being a value type, it is also always written on output, as 0 when never set.
         /// </summary>
-        private byte aLTERIDField;
+        private uint aLTERIDField;
 
         private string mASTERIDField;
 
         private string vOUCHERKEYField;
 
         /// <summary>
-        /// VOUCHERRETAINKEY has the same byte limit as ALTERID. Anything outside 0 to 255, or empty
+        /// VOUCHERRETAINKEY has the same uint range as ALTERID. A negative value, or empty
         /// text, fails deserialization, and 0 is written when it is unset.
         /// </summary>
-        private byte vOUCHERRETAINKEYField;
+        private uint vOUCHERRETAINKEYField;
 
         private string vOUCHERNUMBERSERIESField;
 
@@ -365,9 +365,9 @@ namespace importExportpms.Models
 
         /// <summary>
         /// Inventory entries are the only list, besides ledger entries, that has a typed model.
-        /// This one element is mapped to a single object, not a collection.
+        /// Each repeated element is one item of the collection.
         /// </summary>
-        private ENVELOPEBODYIMPORTDATAREQUESTDATATALLYMESSAGEVOUCHERALLINVENTORYENTRIESLIST aLLINVENTORYENTRIESLISTField;
+        private List<ENVELOPEBODYIMPORTDATAREQUESTDATATALLYMESSAGEVOUCHERALLINVENTORYENTRIESLIST> aLLINVENTORYENTRIESLISTField;
 
         private object cONTRITRANSLISTField;
 
@@ -393,9 +393,9 @@ namespace importExportpms.Models
 
         /// <summary>
         /// Ledger entries are mapped to one typed object per element. A repeated LEDGERENTRIES.LIST
-        /// element is not gathered into a collection here.
+        /// element is gathered into the collection here.
         /// </summary>
-        private ENVELOPEBODYIMPORTDATAREQUESTDATATALLYMESSAGEVOUCHERLEDGERENTRIESLIST lEDGERENTRIESLISTField;
+        private List<ENVELOPEBODYIMPORTDATAREQUESTDATATALLYMESSAGEVOUCHERLEDGERENTRIESLIST> lEDGERENTRIESLISTField;
 
         private object gSTLISTField;
 
@@ -1917,7 +1917,7 @@ namespace importExportpms.Models
         }
 
         /// <remarks/>
-        public byte ALTERID {
+        public uint ALTERID {
             // Changing this type to a wider integer keeps the element name. It does change which
             // input values deserialize without an error.
             get {
@@ -1949,8 +1949,8 @@ namespace importExportpms.Models
         }
 
         /// <remarks/>
-        public byte VOUCHERRETAINKEY {
-            // The same range rule as ALTERID applies here. A byte property has no null state, so
+        public uint VOUCHERRETAINKEY {
+            // The same range rule as ALTERID applies here. A uint property has no null state, so
             // the element cannot be left out of the output.
             get {
                 return this.vOUCHERRETAINKEYField;
@@ -2051,7 +2051,7 @@ namespace importExportpms.Models
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ALLINVENTORYENTRIES.LIST")]
-        public ENVELOPEBODYIMPORTDATAREQUESTDATATALLYMESSAGEVOUCHERALLINVENTORYENTRIESLIST ALLINVENTORYENTRIESLIST {
+        public List<ENVELOPEBODYIMPORTDATAREQUESTDATATALLYMESSAGEVOUCHERALLINVENTORYENTRIESLIST> ALLINVENTORYENTRIESLIST {
             // Keeping the explicit ".LIST" name is what links this property to the inventory
             // element. Without the attribute the serializer would look for
             // ALLINVENTORYENTRIESLIST.
@@ -2186,7 +2186,7 @@ namespace importExportpms.Models
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("LEDGERENTRIES.LIST")]
-        public ENVELOPEBODYIMPORTDATAREQUESTDATATALLYMESSAGEVOUCHERLEDGERENTRIESLIST LEDGERENTRIESLIST {
+        public List<ENVELOPEBODYIMPORTDATAREQUESTDATATALLYMESSAGEVOUCHERLEDGERENTRIESLIST> LEDGERENTRIESLIST {
             // A null value here leaves the ledger entries element out of the output completely.
             get {
                 return this.lEDGERENTRIESLISTField;

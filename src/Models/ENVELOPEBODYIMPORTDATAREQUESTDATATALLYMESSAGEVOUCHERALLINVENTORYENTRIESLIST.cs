@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace importExportpms.Models
 {
@@ -64,13 +65,13 @@ namespace importExportpms.Models
         private string bILLEDQTYField;
 
         /// <summary>
-        /// This holds a single batch allocation, not a collection. Each inventory entry can
-        /// therefore carry at most one BATCHALLOCATIONS.LIST element.
+        /// This holds the batch allocations as a collection. Each inventory entry can
+        /// therefore carry several BATCHALLOCATIONS.LIST elements.
         /// </summary>
-        private ENVELOPEBODYIMPORTDATAREQUESTDATATALLYMESSAGEVOUCHERALLINVENTORYENTRIESLISTBATCHALLOCATIONSLIST bATCHALLOCATIONSLISTField;
+        private List<ENVELOPEBODYIMPORTDATAREQUESTDATATALLYMESSAGEVOUCHERALLINVENTORYENTRIESLISTBATCHALLOCATIONSLIST> bATCHALLOCATIONSLISTField;
 
         /// <summary>
-        /// Likewise a single ledger allocation for this item line, written as one
+        /// A single ledger allocation for this item line, written as one
         /// ACCOUNTINGALLOCATIONS.LIST element.
         /// </summary>
         private ENVELOPEBODYIMPORTDATAREQUESTDATATALLYMESSAGEVOUCHERALLINVENTORYENTRIESLISTACCOUNTINGALLOCATIONSLIST aCCOUNTINGALLOCATIONSLISTField;
@@ -293,7 +294,7 @@ namespace importExportpms.Models
         /// format does not use.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("BATCHALLOCATIONS.LIST")]
-        public ENVELOPEBODYIMPORTDATAREQUESTDATATALLYMESSAGEVOUCHERALLINVENTORYENTRIESLISTBATCHALLOCATIONSLIST BATCHALLOCATIONSLIST
+        public List<ENVELOPEBODYIMPORTDATAREQUESTDATATALLYMESSAGEVOUCHERALLINVENTORYENTRIESLISTBATCHALLOCATIONSLIST> BATCHALLOCATIONSLIST
         {
             get
             {

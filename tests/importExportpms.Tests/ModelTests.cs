@@ -48,13 +48,13 @@ namespace importExportpms.Tests
                 VCHTYPE = "Sales",
                 ACTION = "Create",
                 DATE = "20261213",
-                ALLINVENTORYENTRIESLIST = new ENVELOPEBODYIMPORTDATAREQUESTDATATALLYMESSAGEVOUCHERALLINVENTORYENTRIESLIST
+                ALLINVENTORYENTRIESLIST = new() { new ENVELOPEBODYIMPORTDATAREQUESTDATATALLYMESSAGEVOUCHERALLINVENTORYENTRIESLIST
                 {
                     STOCKITEMNAME = "Paracetamol 500",
                     AMOUNT = 1250.50m,
-                    BATCHALLOCATIONSLIST = new ENVELOPEBODYIMPORTDATAREQUESTDATATALLYMESSAGEVOUCHERALLINVENTORYENTRIESLISTBATCHALLOCATIONSLIST { BATCHNAME = "B-2211", AMOUNT = 1250.50m }
-                },
-                LEDGERENTRIESLIST = new ENVELOPEBODYIMPORTDATAREQUESTDATATALLYMESSAGEVOUCHERLEDGERENTRIESLIST { LEDGERNAME = "Sales Account", AMOUNT = -1250.50m }
+                    BATCHALLOCATIONSLIST = new() { new ENVELOPEBODYIMPORTDATAREQUESTDATATALLYMESSAGEVOUCHERALLINVENTORYENTRIESLISTBATCHALLOCATIONSLIST { BATCHNAME = "B-2211", AMOUNT = 1250.50m } }
+                } },
+                LEDGERENTRIESLIST = new() { new ENVELOPEBODYIMPORTDATAREQUESTDATATALLYMESSAGEVOUCHERLEDGERENTRIESLIST { LEDGERNAME = "Sales Account", AMOUNT = -1250.50m } }
             };
             var serializer = new XmlSerializer(typeof(ENVELOPEBODYIMPORTDATAREQUESTDATATALLYMESSAGEVOUCHER), new XmlRootAttribute("VOUCHER"));
             var writer = new StringWriter();
@@ -72,9 +72,28 @@ namespace importExportpms.Tests
 
             var read = (ENVELOPEBODYIMPORTDATAREQUESTDATATALLYMESSAGEVOUCHER)serializer.Deserialize(new StringReader(writer.ToString()));
             Assert.Equal("Sales", read.VCHTYPE);
-            Assert.Equal("B-2211", read.ALLINVENTORYENTRIESLIST.BATCHALLOCATIONSLIST.BATCHNAME);
-            Assert.Equal("Sales Account", read.LEDGERENTRIESLIST.LEDGERNAME);
-            Assert.Equal(-1250.50m, read.LEDGERENTRIESLIST.AMOUNT);
+            Assert.Equal("B-2211", read.ALLINVENTORYENTRIESLIST.Single().BATCHALLOCATIONSLIST.Single().BATCHNAME);
+            Assert.Equal("Sales Account", read.LEDGERENTRIESLIST.Single().LEDGERNAME);
+            Assert.Equal(-1250.50m, read.LEDGERENTRIESLIST.Single().AMOUNT);
+        }
+
+        [Fact]
+        public void EveryRepeatedEntryAndALargeAlterIdAreRead()
+        {
+            string xml = @"<VOUCHER><ALTERID>4521</ALTERID><VOUCHERRETAINKEY>300</VOUCHERRETAINKEY>
+                <ALLINVENTORYENTRIES.LIST><STOCKITEMNAME>Paracetamol 500</STOCKITEMNAME>
+                    <BATCHALLOCATIONS.LIST><BATCHNAME>B-2211</BATCHNAME></BATCHALLOCATIONS.LIST><BATCHALLOCATIONS.LIST><BATCHNAME>B-2212</BATCHNAME></BATCHALLOCATIONS.LIST></ALLINVENTORYENTRIES.LIST>
+                <ALLINVENTORYENTRIES.LIST><STOCKITEMNAME>Amoxicillin 250</STOCKITEMNAME></ALLINVENTORYENTRIES.LIST>
+                <LEDGERENTRIES.LIST><LEDGERNAME>City Pharmacy</LEDGERNAME></LEDGERENTRIES.LIST><LEDGERENTRIES.LIST><LEDGERNAME>Sales Account</LEDGERNAME></LEDGERENTRIES.LIST></VOUCHER>";
+            var serializer = new XmlSerializer(typeof(ENVELOPEBODYIMPORTDATAREQUESTDATATALLYMESSAGEVOUCHER), new XmlRootAttribute("VOUCHER"));
+
+            var read = (ENVELOPEBODYIMPORTDATAREQUESTDATATALLYMESSAGEVOUCHER)serializer.Deserialize(new StringReader(xml));
+
+            Assert.Equal(4521u, read.ALTERID);
+            Assert.Equal(300u, read.VOUCHERRETAINKEY);
+            Assert.Equal(new[] { "Paracetamol 500", "Amoxicillin 250" }, read.ALLINVENTORYENTRIESLIST.Select(e => e.STOCKITEMNAME));
+            Assert.Equal(new[] { "B-2211", "B-2212" }, read.ALLINVENTORYENTRIESLIST[0].BATCHALLOCATIONSLIST.Select(b => b.BATCHNAME));
+            Assert.Equal(new[] { "City Pharmacy", "Sales Account" }, read.LEDGERENTRIESLIST.Select(e => e.LEDGERNAME));
         }
     }
 
