@@ -27,6 +27,11 @@ namespace importExportpms
             set { _fileForType = value; }
         }
 
+        public static string LogFolder
+        {
+            get { return Path.Combine(AppContext.BaseDirectory, "Log"); }
+        }
+
         /// <summary>
         /// Appends one line (time stamp, class.method, message) to Log/&lt;fileFor&gt;_yyyyMMdd.txt
         /// under the program's base directory, creating the folder when it is missing.
@@ -34,9 +39,8 @@ namespace importExportpms
         public void LogMessage(string message, string methodName, string className, fileFor FileFor)
         {
             DateTime now = DateTime.Now;
-            string folder = Path.Combine(AppContext.BaseDirectory, "Log");
-            Directory.CreateDirectory(folder);
-            File.AppendAllText(Path.Combine(folder, FileFor + "_" + now.ToString("yyyyMMdd") + ".txt"),
+            Directory.CreateDirectory(LogFolder);
+            File.AppendAllText(Path.Combine(LogFolder, FileFor + "_" + now.ToString("yyyyMMdd") + ".txt"),
                 now.ToString("yyyy-MM-dd HH:mm:ss") + " " + className + "." + methodName + ": " + message + Environment.NewLine);
         }
     }

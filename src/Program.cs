@@ -1,7 +1,6 @@
 using importExportpms.Models;
 using importExportpms.Properties;
 using System;
-using System.IO;
 using System.Threading.Tasks;
 
 namespace importExportpms
@@ -27,7 +26,7 @@ namespace importExportpms
                 Console.WriteLine(name + " upload of " + args[1] + " succeeded.");
                 return 0;
             }
-            Console.WriteLine(name + " upload of " + args[1] + " failed; the log file in " + Path.Combine(AppContext.BaseDirectory, "Log") + " has the details.");
+            Console.WriteLine(name + " upload of " + args[1] + " failed; the log file in " + ClsCommon.LogFolder + " has the details.");
             return 1;
         }
     }

@@ -28,7 +28,7 @@ namespace importExportpms.Tests
     /// </summary>
     public class UploadTests : IDisposable
     {
-        internal static string LogFile => Path.Combine(AppContext.BaseDirectory, "Log", "Alneren_" + DateTime.Now.ToString("yyyyMMdd") + ".txt");
+        internal static string LogFile => Path.Combine(ClsCommon.LogFolder, "Alneren_" + DateTime.Now.ToString("yyyyMMdd") + ".txt");
         readonly string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         readonly MiddlewareServer server;
 
